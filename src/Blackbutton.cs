@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace Roulette_Swagger
+{
+    public class Blackbutton : Button
+    {
+    }
+}
