@@ -73,7 +73,6 @@ namespace Roulette_Swagger
         }
         /// <summary>
         /// Returns the numbers of the other two sectors in the same half (sectors 1–3 or 4–6).
-        /// GetInfo puts 0 in sector 5, but 0 is in none of these lists.
         /// </summary>
         private string GetNumbers(int Sector)
         {
@@ -82,7 +81,7 @@ namespace Roulette_Swagger
             string SectorNr2 = "14, 16, 17, 18, 19, 20, 21, 23";
             string SectorNr3 = "26, 29, 31, 32, 33, 35";
             string SectorNr4 = "1, 3, 7, 9, 10, 12";
-            string SectorNr5 = "13, 15, 22, 24";
+            string SectorNr5 = "0, 13, 15, 22, 24";
             string SectorNr6 = "25, 27, 28, 30, 34, 36";
             int h = Sector;
             switch (h)

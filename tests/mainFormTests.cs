@@ -76,6 +76,8 @@ namespace Roulette_Swagger.Tests
             Assert.Equal("14, 16, 17, 18, 19, 20, 21, 23, 26, 29, 31, 32, 33, 35", Bet(form, "2"));
             Click(form, "14");
             Assert.Null(Bet(form, "26"));
+            Click(form, "1");
+            Assert.Equal("0, 13, 15, 22, 24, 25, 27, 28, 30, 34, 36", Bet(form, "3"));
         }
     }
 }
