@@ -29,7 +29,6 @@ namespace Roulette_Swagger
         {
             int info;
             int[] Arr;
-            string History;
             string SectorNr;
 
             betwindow bw;
@@ -40,8 +39,7 @@ namespace Roulette_Swagger
             info = Convert.ToInt32(SectorNr.Split(':')[1]);
             Arr = GetInfo(info);
 
-            History = info + "\r\n" + txtHistory.Text;
-            txtHistory.Text = History;
+            txtHistory.Text = info + "\r\n" + txtHistory.Text;
 
             if (ttMarkSec.Active)
                 ttMarkSec.Hide(this);
@@ -83,8 +81,7 @@ namespace Roulette_Swagger
             string SectorNr4 = "1, 3, 7, 9, 10, 12";
             string SectorNr5 = "0, 13, 15, 22, 24";
             string SectorNr6 = "25, 27, 28, 30, 34, 36";
-            int h = Sector;
-            switch (h)
+            switch (Sector)
             {
                 case 1:
                     SectorStr = SectorNr2 + ", " + SectorNr3;
@@ -127,8 +124,7 @@ namespace Roulette_Swagger
         private int[] GetInfo(int nr)
         {
             int[] Arr = new int[2];
-            var n = nr;
-            switch(n)
+            switch(nr)
             {
                 case 2:
                 case 4:
