@@ -27,19 +27,19 @@ namespace Roulette_Swagger
         /// </summary>
         public void BtnClick(object sender, EventArgs e)
         {
-            int info;
+            int nr;
             int[] Arr;
-            string SectorNr;
+            string SenderText;
 
             betwindow bw;
-            SectorNr = sender.ToString();
+            SenderText = sender.ToString();
             // The number is read from after the colon in the sender's ToString(), which for a
             // Button ends in ": " plus its Text. This only works while each button's Text is just
             // its number.
-            info = Convert.ToInt32(SectorNr.Split(':')[1]);
-            Arr = GetInfo(info);
+            nr = Convert.ToInt32(SenderText.Split(':')[1]);
+            Arr = GetInfo(nr);
 
-            txtHistory.Text = info + "\r\n" + txtHistory.Text;
+            txtHistory.Text = nr + "\r\n" + txtHistory.Text;
 
             if (ttMarkSec.Active)
                 ttMarkSec.Hide(this);
